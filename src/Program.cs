@@ -40,8 +40,7 @@ namespace Usando_MEF
         }
         static void Main(string[] args)
         {
-            var T = new Program();
-            T.Run();
+            new Program().Run();
         }
     }
 }
